@@ -1,0 +1,27 @@
+using UnityEngine;
+using System;
+using System.Collections;
+using System.IO;
+
+using Boo.Lang;
+using Boo.Lang.Runtime;
+
+[Serializable]
+public partial class Terrenos : MonoBehaviour {
+	/// <summary>
+	/// Coroutine: deletes the selected map file, clears the selection, then rebuilds the map list
+	/// after a short delay.
+	/// </summary>
+	private IEnumerator Apagar_Mapa ()
+	{
+		string MapPath;
+		// Plain concatenation, so diretorio must already end with a path separator.
+		MapPath = (diretorio + file_sel);
+		Debug.Log(("APAGANDO MAPA CUSTOM: " + MapPath));
+		File.Delete(MapPath);
+		file_sel = String.Empty;
+		escolheu_arquivo = 0;
+		yield return new WaitForSeconds(0.1f);
+		Lista_diretorio();
+	}
+}
