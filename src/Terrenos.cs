@@ -8,6 +8,20 @@ using Boo.Lang.Runtime;
 
 [Serializable]
 public partial class Terrenos : MonoBehaviour {
+	public string diretorio;
+	public string file_sel = String.Empty;
+	public int escolheu_arquivo;
+	public string[] arquivos;
+
+	private void Lista_diretorio ()
+	{
+		arquivos = Directory.GetFiles(diretorio);
+		for (int i = 0; i < arquivos.Length; i++) {
+			arquivos[i] = Path.GetFileName(arquivos[i]);
+		}
+		Array.Sort(arquivos);
+	}
+
 	/// <summary>
 	/// Coroutine: deletes the selected map file, clears the selection, then rebuilds the map list
 	/// after a short delay.
