@@ -7,10 +7,8 @@ using System.Threading;
 
 namespace UnityEngine {
 	public class MonoBehaviour {
-		/// <summary>
-		/// Finds this component's coroutine method of that name, public or not, and runs it
-		/// through, waiting out each WaitForSeconds that it yields.
-		/// </summary>
+		// Runs this component's coroutine of that name, public or not, through to its end,
+		// waiting out each WaitForSeconds that it yields.
 		public void StartCoroutine (string methodName)
 		{
 			MethodInfo metodo = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
