@@ -28,10 +28,9 @@ public partial class Terrenos : MonoBehaviour {
 	/// </summary>
 	private IEnumerator Apagar_Mapa ()
 	{
-		string MapPath;
 		// Plain concatenation, so diretorio must already end with a path separator.
-		MapPath = (diretorio + file_sel);
-		Debug.Log(("APAGANDO MAPA CUSTOM: " + MapPath));
+		string MapPath = diretorio + file_sel;
+		Debug.Log("APAGANDO MAPA CUSTOM: " + MapPath);
 		File.Delete(MapPath);
 		file_sel = String.Empty;
 		escolheu_arquivo = 0;
